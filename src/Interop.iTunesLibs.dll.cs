@@ -470,4 +470,92 @@ namespace Interop.iTunesLibs {
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void StopConversion();
     }
+    
+    [ComImport]
+    [TypeLibTypeAttribute(((short)(4176)))]
+    [GuidAttribute("206479C9-FE32-4F9B-A18A-475AC939B479")]
+    public interface IITOperationStatus {
+    }
+    
+    [ComImport]
+    [TypeLibTypeAttribute(((short)(4176)))]
+    [GuidAttribute("3D5E072F-2A77-4B17-9E73-E03B77CCCCA9")]
+    public interface IITPlaylist {
+    }
+    
+    [ComImport]
+    [TypeLibTypeAttribute(((short)(4176)))]
+    [GuidAttribute("AEC1C4D3-AEF1-4255-B892-3E3D13ADFDF9")]
+    public interface IITSource {
+    }
+    
+    [ComImport]
+    [TypeLibTypeAttribute(((short)(4160)))]
+    [GuidAttribute("755D76F1-6B85-4CE4-8F5F-F88D9743DCD8")]
+    public interface IITTrackCollection : IEnumerable {
+        [DispIdAttribute(1610743808)]
+        int Count {
+            [DispIdAttribute(1610743808)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [DispIdAttribute(-4)]
+        [TypeLibFuncAttribute(((short)(1)))]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+    }
+    
+    [ComImport]
+    [TypeLibTypeAttribute(((short)(4176)))]
+    [GuidAttribute("370D7BE0-3A89-4A42-B902-C75FC138BE09")]
+    public interface IITWindow {
+    }
+    
+    public enum ITArtworkFormat {
+        ITArtworkFormatUnknown = 0,
+        ITArtworkFormatJPEG = 1,
+        ITArtworkFormatPNG = 2,
+        ITArtworkFormatBMP = 3,
+    }
+    
+    public enum ITPlaylistKind {
+        ITPlaylistKindUnknown = 0,
+        ITPlaylistKindLibrary = 1,
+        ITPlaylistKindUser = 2,
+        ITPlaylistKindCD = 3,
+        ITPlaylistKindDevice = 4,
+        ITPlaylistKindRadioTuner = 5,
+    }
+    
+    public enum ITPlaylistPrintKind {
+        ITPlaylistPrintKindPlaylist = 0,
+        ITPlaylistPrintKindAlbumlist = 1,
+        ITPlaylistPrintKindInsert = 2,
+    }
+    
+    public enum ITPlaylistRepeatMode {
+        ITPlaylistRepeatModeOff = 0,
+        ITPlaylistRepeatModeOne = 1,
+        ITPlaylistRepeatModeAll = 2,
+    }
+    
+    public enum ITPlaylistSearchField {
+        ITPlaylistSearchFieldAll = 0,
+        ITPlaylistSearchFieldVisible = 1,
+        ITPlaylistSearchFieldArtists = 2,
+        ITPlaylistSearchFieldAlbums = 3,
+        ITPlaylistSearchFieldComposers = 4,
+        ITPlaylistSearchFieldSongNames = 5,
+    }
+    
+    public enum ITWindowKind {
+        ITWindowKindUnknown = 0,
+        ITWindowKindBrowser = 1,
+        ITWindowKindPlaylist = 2,
+        ITWindowKindEQ = 3,
+        ITWindowKindArtwork = 4,
+        ITWindowKindNowPlaying = 5,
+    }
 }

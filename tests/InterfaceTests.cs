@@ -4,7 +4,7 @@ namespace Interop.iTunesLibs.Tests {
     using iTunes;
     using Xunit;
     
-    public class JobTests {
+    public class InterfaceTests {
         private static readonly Track[] Tracks = {
             new Track("Intro", "Ann Lee", "Northern Lights", "Ann Lee", 65),
             new Track("Polar Night", "Ann Lee", "Northern Lights", "Bo Dahl", 200),
